@@ -1,5 +1,3 @@
-using Granite.ComponentModel;
-
 namespace Granite.Modeling
 {
     /// <summary>
