@@ -5,6 +5,9 @@ namespace System.ComponentModel {
     /// </summary>
     public sealed class DataErrorsChangedEventArgs : EventArgs {
         private readonly String m_PropertyName;
+        public DataErrorsChangedEventArgs(String propertyName) {
+            m_PropertyName = propertyName;
+        }
         public String PropertyName { get { return m_PropertyName; } }
     }
 }
